@@ -258,7 +258,7 @@ namespace ParametrageZALMETIX5
 
         public static void SendEmailToZALMETIX()
         {
-            SmtpServer oServer = new SmtpServer("smtp.laposte.net", 465);
+            SmtpServer oServer = new SmtpServer(Settings.Default.ServeurSmtp, Settings.Default.PortSmtp);
             oServer.User = "expediteur.parametrage@laposte.net";
             oServer.Password = "SMTP_PASSWORD_PLACEHOLDER";
             oServer.ConnectType = SmtpConnectType.ConnectSSLAuto;

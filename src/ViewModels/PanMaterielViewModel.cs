@@ -118,11 +118,12 @@ namespace ParametrageZALMETIX5.ViewModels
                 {
                     if (!string.IsNullOrEmpty(MaterielData.RAM))
                     {
-                        // Only the first word of a value such as "3.5 Go" is kept, and '.' is
-                        // replaced by ',' for a French decimal separator. That gives 3,5, which is
-                        // at least 1 and passes. On a culture that uses '.' as the decimal
-                        // separator the parse can fail or give the wrong number.
-                        if (double.Parse(MaterielData.RAM.Trim().Split(' ')[0].Replace('.', ',')) >= 1d)
+                        // A value such as "3.5 Go" or "512 Mo" is brought back to Go from its unit,
+                        // and '.' is replaced by ',' for a French decimal separator. On a culture
+                        // that uses '.' as the decimal separator the parse can fail or give the
+                        // wrong number.
+                        string[] ram = MaterielData.RAM.Trim().Split(' ');
+                        if (double.Parse(ram[0].Replace('.', ',')) * System.Math.Pow(1024, System.Array.IndexOf(new[] { "Oct", "Ko", "Mo", "Go", "To" }, ram[ram.Length - 1]) - 3) >= 1d)
                         {
                             return new Tuple<bool, string>(true, TEXT_RAM_OK);
                         }

@@ -164,8 +164,12 @@ namespace ParametrageZALMETIX5.Views
 
             // Assigning a new DataSource replaces the whole list on each refresh rather than
             // appending to it.
+            // Under Mono a new DataSource sets SelectedIndex, which a SelectionMode.None list refuses,
+            // so the lists are bound in SelectionMode.One and then put back to None.
+            lstImprimantes.SelectionMode = lstPortsCOM.SelectionMode = SelectionMode.One;
             lstImprimantes.DataSource = DataContext.MaterielData.GetListeImprimantes();
             lstPortsCOM.DataSource = DataContext.MaterielData.GetListePortsSerie();
+            lstImprimantes.SelectionMode = lstPortsCOM.SelectionMode = SelectionMode.None;
         }
 
         private void lnkUpdateInformations_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -19,9 +19,12 @@ namespace ParametrageZALMETIX5.Persistence.Rules.Validators
 		/// <returns></returns>
 		public List<RuleError> Validate(AdministratifDTO administratif)
 		{
-			// This overload checks nothing and always returns an empty list; per-field rules live
-			// in the overload taking an AdministratifDTO_Properties value.
+			// Chaque membre de AdministratifDTO_Properties est validé par l'overload par propriété,
+			// et toutes les erreurs sont renvoyées.
 			List<RuleError> errors = new List<RuleError>();
+
+			foreach (AdministratifDTO_Properties propriete in Enum.GetValues(typeof(AdministratifDTO_Properties)))
+				errors.AddRange(Validate(administratif, propriete));
 
 			return errors;
 		}
@@ -36,8 +39,8 @@ namespace ParametrageZALMETIX5.Persistence.Rules.Validators
 		{
 			List<RuleError> errors = new List<RuleError>();
 
-			// Only the one requested property is checked, so a caller must call once per field to
-			// validate the whole DTO. Each call returns a new list.
+			// Only the one requested property is checked; the overload without a property calls
+			// this one for every field. Each call returns a new list.
 			switch (propertyToValidate)
 			{
 				case AdministratifDTO_Properties.Nom:
