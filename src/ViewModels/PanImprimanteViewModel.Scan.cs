@@ -10,7 +10,7 @@ namespace ParametrageZALMETIX5.ViewModels
         /// <summary>
         /// Lit les plages et les valeurs par défaut des réglages du scanneur choisi
         /// </summary>
-        public void LireReglagesScanneur()
+        private void LireReglagesScanneur()
         {
             reglagesScan.hdpiMin = oDevice.HorizontalResolution.Min;
             reglagesScan.hdpiMax = oDevice.HorizontalResolution.Max;

@@ -94,6 +94,7 @@ namespace ParametrageZALMETIX5.ViewModels
                 {
                     return false;
                     }
+                this.LireReglagesScanneur();
                 return true;
             }
             catch

@@ -25,7 +25,6 @@ namespace ParametrageZALMETIX5.Views
             if (!DataContext.SelectionnerScanner())
                 return;
 
-            DataContext.LireReglagesScanneur();
             PanImprimanteViewModel.ReglageScan reglages = DataContext.ReglagesScanneur;
             AfficherReglage(nudHdpi, reglages.hdpiMin, reglages.hdpiMax, reglages.hdpiDefault);
             AfficherReglage(nudVdpi, reglages.vdpiMin, reglages.vdpiMax, reglages.vdpiDefault);
