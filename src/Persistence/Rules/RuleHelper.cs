@@ -18,8 +18,8 @@ namespace ParametrageZALMETIX5.Persistence.Rules
                 return false;
 
             // Luhn check on the 8 first digits: weights 2,1,2,… from the rightmost, digits of each
-            // product summed, key = (10 - sum mod 10) mod 10. Example: 12345678 gives 2+6+10+14
-            // doubled-digit sum 1+4+1+6+3+5+7+7 = 34, so key 6.
+            // product summed, key = (10 - sum mod 10) mod 10. Example: 12345678 gives the products
+            // 1,4,3,8,5,12,7,16, whose digits sum to 38, so key 2.
             List<int> mylist = new List<int>();
             string noadeli = noidentm.Substring(0, 8);
             // A non-digit character makes int.Parse throw; nothing here catches it.
