@@ -77,6 +77,9 @@ namespace ParametrageZALMETIX5.Tests
         public void LeTelechargementEcritLeFichierOuDitSonEchec()
         {
             Outils.Initialiser();
+            PanTelechargementZALMETIX page = new PanTelechargementZALMETIX(new PanTelechargementZALMETIXViewModel());
+            ProgressBar barre = Outils.Controle<ProgressBar>(page, "pgbDownload");
+            Label etat = Outils.Controle<Label>(page, "lblEtatDownload");
             TcpListener serveur = new TcpListener(IPAddress.Loopback, 0);
             serveur.Start();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)serveur.LocalEndpoint).Port + "/");
@@ -88,13 +91,13 @@ namespace ParametrageZALMETIX5.Tests
                 Assert.False(Context.Downloader.IsDownloadCompleted);
                 AttendreLaFin();
                 Assert.Equal(contenu, File.ReadAllBytes(Context.FICHIER_TELECHARGEMENT_ZALMETIX));
-                Assert.Equal(100, Context.Downloader.DownloadedPercentage);
-                Assert.Equal("Téléchargement terminé.", Context.Downloader.DownloadStatus);
+                Assert.Equal(100, barre.Value);
+                Assert.Equal("Téléchargement terminé.", etat.Text);
 
                 Servir(serveur, "404 Not Found", new byte[0]);
                 Context.Downloader.TelechargementZALMETIX();
                 AttendreLaFin();
-                Assert.StartsWith("Le téléchargement a échoué", Context.Downloader.DownloadStatus);
+                Assert.StartsWith("Le téléchargement a échoué", etat.Text);
             }
             finally
             {

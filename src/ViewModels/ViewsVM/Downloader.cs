@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Net;
 using ParametrageZALMETIX5.Common;
 
@@ -7,13 +6,15 @@ namespace ParametrageZALMETIX5.ViewModels.ViewsVM
 {
     /// <summary>
     /// Téléchargement en arrière-plan du logiciel et de la vidéo de formation, suivi par la page Téléchargement.
-    /// WebClient passe par le proxy par défaut du système.
+    /// WebClient passe par le proxy par défaut du système. Les liaisons de données de la page
+    /// suivent chaque propriété par son événement &lt;Propriété&gt;Changed.
     /// </summary>
-    public class Downloader : INotifyPropertyChanged
+    public class Downloader
     {
         #region Propriétés
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler DownloadedPercentageChanged;
+        public event EventHandler DownloadStatusChanged;
 
         private int downloadedPercentage;
         public int DownloadedPercentage
@@ -22,7 +23,7 @@ namespace ParametrageZALMETIX5.ViewModels.ViewsVM
             private set
             {
                 downloadedPercentage = value;
-                OnPropertyChanged("DownloadedPercentage");
+                OnChanged(DownloadedPercentageChanged);
             }
         }
 
@@ -33,7 +34,7 @@ namespace ParametrageZALMETIX5.ViewModels.ViewsVM
             private set
             {
                 downloadStatus = value;
-                OnPropertyChanged("DownloadStatus");
+                OnChanged(DownloadStatusChanged);
             }
         }
 
@@ -103,11 +104,11 @@ namespace ParametrageZALMETIX5.ViewModels.ViewsVM
             client.DownloadFileAsync(new Uri(url), fichier);
         }
 
-        private void OnPropertyChanged(string propertyName)
+        private void OnChanged(EventHandler changed)
         {
-            if (PropertyChanged != null)
+            if (changed != null)
             {
-                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                changed(this, EventArgs.Empty);
             }
         }
 
