@@ -19,10 +19,12 @@ namespace ParametrageZALMETIX5.Tests
             Assert.True(RuleHelper.IsValidADELI("751234600"));   // somme multiple de 10 : clé 0
             Assert.False(RuleHelper.IsValidADELI("751234569"));
             Assert.False(RuleHelper.IsValidADELI("75123456"));
+            Assert.False(RuleHelper.IsValidADELI("12345678A"));
             Assert.True(RuleHelper.IsValidADELI(""));
 
             Assert.True(RuleHelper.IsValidRPPS("10001234565"));
             Assert.False(RuleHelper.IsValidRPPS("10001234560"));
+            Assert.False(RuleHelper.IsValidRPPS("1000123456A"));
             Assert.True(RuleHelper.IsValidRPPS(""));
         }
 

@@ -14,7 +14,7 @@ namespace ParametrageZALMETIX5.Persistence.Rules
             if (string.IsNullOrEmpty(noidentm))
                 return true;
 
-            if (noidentm.Length != 9)
+            if (!Regex.IsMatch(noidentm, @"^[0-9]{9}\z"))
                 return false;
 
             // Luhn check on the 8 first digits: weights 2,1,2,… from the rightmost, digits of each
@@ -22,7 +22,6 @@ namespace ParametrageZALMETIX5.Persistence.Rules
             // 1,4,3,8,5,12,7,16, whose digits sum to 38, so key 2.
             List<int> mylist = new List<int>();
             string noadeli = noidentm.Substring(0, 8);
-            // A non-digit character makes int.Parse throw; nothing here catches it.
             mylist.Add(int.Parse(noadeli.Substring(7, 1)) * 2);
             mylist.Add(int.Parse(noadeli.Substring(6, 1)));
             mylist.Add(int.Parse(noadeli.Substring(5, 1)) * 2);
@@ -62,10 +61,10 @@ namespace ParametrageZALMETIX5.Persistence.Rules
             if (string.IsNullOrEmpty(norpps))
                 return true;
 
-            if (norpps.Length != 11)
+            if (!Regex.IsMatch(norpps, @"^[0-9]{11}\z"))
                 return false;
 
-            // Same Luhn scheme as IsValidADELI over 10 digits; a non-digit throws from int.Parse.
+            // Same Luhn scheme as IsValidADELI over 10 digits.
             List<int> mylist = new List<int>();
             string RPPS = norpps.Substring(0, 10);
             mylist.Add(int.Parse(RPPS.Substring(9, 1)) * 2);
