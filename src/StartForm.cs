@@ -52,11 +52,17 @@ namespace ParametrageZALMETIX5
         }
 
         /// <summary>
-        /// Hidden reset button: deletes the saved parameters and the downloaded installer, then
-        /// closes the form through the normal closing checks.
+        /// Hidden reset button: closes the form through the normal closing checks, which save the
+        /// parameters, then deletes the saved parameters and the downloaded installer.
         /// </summary>
         private void btnLecteur_Click(object sender, EventArgs e)
         {            
+            // Fermer le logiciel:
+            this.Close();
+            // Fermeture refusée pendant un téléchargement : rien n'est alors supprimé.
+            if (!this.IsDisposed)
+                return;
+
             // Réinitialiser le logiciel:
             if (File.Exists("C:\\ZALMETIX5\\PARAMETRES\\Parametres.xml"))
             {
@@ -67,9 +73,6 @@ namespace ParametrageZALMETIX5
             {
                 File.Delete("C:\\ZALMETIX5\\PARAMETRES\\Installation_ZALMETIX5.exe");
             }
-
-            // Fermer le logiciel:
-            this.Close();
         }
 
         private void btnAdministratif_Click(object sender, EventArgs e)

@@ -49,6 +49,22 @@ namespace ParametrageZALMETIX5.Tests
         }
 
         [Fact]
+        public void LaReinitialisationFermeLaFenetreSansLaisserNiParametresNiInstallation()
+        {
+            Outils.Initialiser();
+            Context.SaveParametresInstallation();
+            File.WriteAllText(Context.FICHIER_TELECHARGEMENT_ZALMETIX, "MZ installation");
+
+            StartForm form = new StartForm();
+            form.Show();
+            Outils.Cliquer(Outils.Controle<Button>(form, "btnLecteur"));
+
+            Assert.True(form.IsDisposed);
+            Assert.False(File.Exists(Context.FICHIER_STOCKAGE_PARAMETRES));
+            Assert.False(File.Exists(Context.FICHIER_TELECHARGEMENT_ZALMETIX));
+        }
+
+        [Fact]
         public void UnFichierAbsentOuIllisibleDonneLesValeursParDefaut()
         {
             Outils.Initialiser();
