@@ -94,8 +94,8 @@ namespace ParametrageZALMETIX5
                 {
                     if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                     {
-                        System.Drawing.Drawing2D.LinearGradientBrush LGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, cComboBoxSelectedRowGradientColor1, cComboBoxSelectedRowGradientColor2, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-                        e.Graphics.FillRectangle(LGBrush, e.Bounds);
+                        using (System.Drawing.Drawing2D.LinearGradientBrush LGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, cComboBoxSelectedRowGradientColor1, cComboBoxSelectedRowGradientColor2, System.Drawing.Drawing2D.LinearGradientMode.Horizontal))
+                            e.Graphics.FillRectangle(LGBrush, e.Bounds);
                     }
                     else
                     {
@@ -130,13 +130,13 @@ namespace ParametrageZALMETIX5
             {
                 DropDownDataTable = new DataTable();
 
-                if (this.DataManager.List.Count == 0)
+                if (this.DataManager == null || this.DataManager.List.Count == 0)
                 {
                     return;
                 }
 
                 this.DataManager.List[0].GetType();
-                if (this.DataManager.List.GetType() == typeof(System.Array))
+                if (this.DataManager.List is System.Array)
                 {
                     DropDownDataTable.Columns.Add("C");
                     foreach (object obj in this.DataManager.List)
@@ -148,7 +148,7 @@ namespace ParametrageZALMETIX5
                 }
                 else if (this.DataManager.List.GetType() == typeof(System.Data.DataView))
                 {
-                    DropDownDataTable = ((DataView)this.DataManager.List).Table;
+                    DropDownDataTable = ((DataView)this.DataManager.List).ToTable();
                 }
                 else
                 {
@@ -203,7 +203,7 @@ namespace ParametrageZALMETIX5
                     intDDLWidth = this.Width;
                 }
 
-                if (intDDLWidth > this.MaximumDropDownWidth)
+                if (this.MaximumDropDownWidth > 0 && intDDLWidth > this.MaximumDropDownWidth)
                 {
                     intDDLWidth = this.MaximumDropDownWidth;
                 }

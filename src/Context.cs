@@ -259,8 +259,8 @@ namespace ParametrageZALMETIX5
         public static void SendEmailToZALMETIX()
         {
             SmtpServer oServer = new SmtpServer(Settings.Default.ServeurSmtp, Settings.Default.PortSmtp);
-            oServer.User = "expediteur.parametrage@laposte.net";
-            oServer.Password = "SMTP_PASSWORD_PLACEHOLDER";
+            oServer.User = Settings.Default.UtilisateurSmtp;
+            oServer.Password = Settings.Default.MotDePasseSmtp;
             oServer.ConnectType = SmtpConnectType.ConnectSSLAuto;
 
             SmtpMail oMail = new SmtpMail("EASENDMAIL_LICENSE_KEY_PLACEHOLDER");

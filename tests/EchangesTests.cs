@@ -31,8 +31,10 @@ namespace ParametrageZALMETIX5.Tests
             serveur.Start();
             Settings.Default["ServeurSmtp"] = "127.0.0.1";
             Settings.Default["PortSmtp"] = ((IPEndPoint)serveur.LocalEndpoint).Port;
-            string donnees = null;
-            Thread smtp = new Thread(() => donnees = RecevoirUnMessage(serveur));
+            // Le compte d'envoi vient lui aussi des réglages
+            Settings.Default["UtilisateurSmtp"] = "cabinet@example.fr";
+            string donnees = null, compte = null;
+            Thread smtp = new Thread(() => donnees = RecevoirUnMessage(serveur, out compte));
             smtp.Start();
 
             Outils.Cliquer(Outils.Controle<Button>(new PanMaintenance(new PanMaintenanceViewModel()), "btnEnvoyerParametres"));
@@ -45,28 +47,34 @@ namespace ParametrageZALMETIX5.Tests
             Assert.Contains("<h2>ADMINISTRATIF</h2>", message.HtmlBody);
             Assert.Contains("Quimper", message.TextBody);
             Assert.Equal("Parametres.xml", message.Attachments.Single().ContentDisposition.FileName);
+            Assert.Equal("cabinet@example.fr", compte);
         }
 
         /// <summary>
-        /// Serveur SMTP minimal : un message, sans chiffrement ni authentification.
+        /// Serveur SMTP minimal : un message, sans chiffrement ; compte reçoit l'utilisateur de l'AUTH PLAIN.
         /// </summary>
-        private static string RecevoirUnMessage(TcpListener serveur)
+        private static string RecevoirUnMessage(TcpListener serveur, out string compte)
         {
             using (TcpClient client = serveur.AcceptTcpClient())
             {
                 StreamReader lecteur = new StreamReader(client.GetStream(), Encoding.UTF8);
                 StreamWriter ecrivain = new StreamWriter(client.GetStream(), new UTF8Encoding(false)) { AutoFlush = true, NewLine = "\r\n" };
                 StringBuilder message = new StringBuilder();
+                compte = null;
                 ecrivain.WriteLine("220 localhost");
                 for (string ligne = lecteur.ReadLine(); ligne != null && !ligne.StartsWith("QUIT"); ligne = lecteur.ReadLine())
                 {
+                    if (ligne.StartsWith("EHLO"))
+                        ecrivain.WriteLine("250-localhost");
+                    if (ligne.StartsWith("AUTH PLAIN "))
+                        compte = Encoding.UTF8.GetString(Convert.FromBase64String(ligne.Substring(11))).Split('\0')[1];
                     if (ligne.StartsWith("DATA"))
                     {
                         ecrivain.WriteLine("354 suite");
                         for (string data = lecteur.ReadLine(); data != "."; data = lecteur.ReadLine())
                             message.Append(data).Append("\r\n");
                     }
-                    ecrivain.WriteLine("250 ok");
+                    ecrivain.WriteLine(ligne.StartsWith("EHLO") ? "250 AUTH PLAIN" : ligne.StartsWith("AUTH") ? "235 ok" : "250 ok");
                 }
                 ecrivain.WriteLine("221 fin");
                 return message.ToString();

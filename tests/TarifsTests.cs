@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -103,6 +104,30 @@ namespace ParametrageZALMETIX5.Tests
 
             Assert.Equal(97, defaut.IdZalmetixCotationBilan);
             Assert.Equal("24", defaut.CotationBilan);
+        }
+
+        [Fact]
+        public void ComboboxMultiColumn_SeLieSansLargeurMaximaleAUneVueFiltreeUnTableauOuRien()
+        {
+            ComboboxMultiColumn combo = new ComboboxMultiColumn();
+            new Form().Controls.Add(combo);
+            DataTable table = new DataTable();
+            table.Columns.Add("Nopatho");
+            table.Rows.Add("24");
+            combo.DataSource = table;
+            float largeur = combo.DropDownListColumns[0].Width;
+
+            // Une vue filtrée : seules ses lignes sont mesurées (et dessinées)
+            table.Rows.Add("Une cotation bien plus longue que les autres");
+            table.DefaultView.RowFilter = "Nopatho = '24'";
+            combo.DataSource = table.DefaultView;
+            Assert.Equal(largeur, combo.DropDownListColumns[0].Width);
+
+            combo.DataSource = new[] { "AMO", "AMS" };
+            Assert.Equal(2, combo.Items.Count);
+
+            combo.DataSource = null;
+            Assert.Empty(combo.Items);
         }
 
         [Fact]

@@ -39,5 +39,23 @@ namespace ParametrageZALMETIX5.Properties {
                 return ((int)(this["PortSmtp"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("expediteur.parametrage@laposte.net")]
+        public string UtilisateurSmtp {
+            get {
+                return ((string)(this["UtilisateurSmtp"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SMTP_PASSWORD_PLACEHOLDER")]
+        public string MotDePasseSmtp {
+            get {
+                return ((string)(this["MotDePasseSmtp"]));
+            }
+        }
     }
 }

@@ -166,8 +166,8 @@ namespace ParametrageZALMETIX5.Views
                 Context.DonneesMateriel.DefinitionHorizontale = resolution.Width;
                 Context.DonneesMateriel.DefinitionVerticale = resolution.Height;
 
-                // Set only after every step succeeds; an exception skips it and ThreadDone, so the
-                // form is not closed from here.
+                // Set only after every step succeeds; an exception skips it and ThreadDone, and the
+                // catch closes the form once the error is shown.
                 Context.DonneesMateriel.HasBeenFilled = true;
 
                 if (this.ThreadDone != null)
@@ -180,6 +180,7 @@ namespace ParametrageZALMETIX5.Views
             {
                 MessageBox.Show(ex.Message);
                 MessageBox.Show(ex.StackTrace);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
     }

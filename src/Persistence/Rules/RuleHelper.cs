@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using ParametrageZALMETIX5.Common.Model;
 using System.Text.RegularExpressions;
 
@@ -102,8 +103,8 @@ namespace ParametrageZALMETIX5.Persistence.Rules
     //Vérifie le format correct de l'EMail
         public static bool IsValidEmail(string email)
         {
-            // \b lets the address sit inside a longer string; the TLD must be 2 to 4 letters.
-            string patternMail = @"\b[A-Z0-9._%-]+@[A-Z0-9.-]+\.[A-Z]{2,4}\b";
+            // The whole string must be the address; the TLD must be 2 to 4 letters.
+            string patternMail = @"^[A-Z0-9._%-]+@[A-Z0-9.-]+\.[A-Z]{2,4}\z";
  
             // A null email makes Regex.IsMatch throw; unlike the other checks, empty is not
             // accepted.
@@ -142,8 +143,8 @@ namespace ParametrageZALMETIX5.Persistence.Rules
         //Test siret
         public static bool IsValidSiret(string siret)
         {
-            // A null siret throws on Trim; blank passes. Only length 14 and parseability as long
-            // are checked, with no key digit.
+            // A null siret throws on Trim; blank passes. Only length 14 and digits are checked,
+            // with no key digit.
             if (string.IsNullOrEmpty(siret.Trim()))
                 return true;
 
@@ -151,8 +152,8 @@ namespace ParametrageZALMETIX5.Persistence.Rules
                 return false;
 
             long number = 0;
-            // long.TryParse also accepts a leading sign, so "-" followed by 13 digits passes.
-            if(long.TryParse(siret.Trim(), out number))
+            // NumberStyles.None accepts digits only: no sign, no spaces.
+            if(long.TryParse(siret.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out number))
                 return true;
 
             return false;
