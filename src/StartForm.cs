@@ -64,14 +64,14 @@ namespace ParametrageZALMETIX5
                 return;
 
             // Réinitialiser le logiciel:
-            if (File.Exists("C:\\ZALMETIX5\\PARAMETRES\\Parametres.xml"))
+            if (File.Exists(Context.FICHIER_STOCKAGE_PARAMETRES))
             {
-                File.Delete("C:\\ZALMETIX5\\PARAMETRES\\Parametres.xml");
+                File.Delete(Context.FICHIER_STOCKAGE_PARAMETRES);
             }
 
-            if (File.Exists("C:\\ZALMETIX5\\PARAMETRES\\Installation_ZALMETIX5.exe"))
+            if (File.Exists(Context.FICHIER_TELECHARGEMENT_ZALMETIX))
             {
-                File.Delete("C:\\ZALMETIX5\\PARAMETRES\\Installation_ZALMETIX5.exe");
+                File.Delete(Context.FICHIER_TELECHARGEMENT_ZALMETIX);
             }
         }
 

@@ -203,16 +203,16 @@ namespace ParametrageZALMETIX5.ViewModels
         {
             // This takes the first free name from imgscanner0.tiff up to imgscanner999.tiff. When
             // all 1000 exist it returns an empty string.
-            if (!System.IO.Directory.Exists(@"C:\ZALMETIX5\TMP_SCAN\"))
-                System.IO.Directory.CreateDirectory(@"C:\ZALMETIX5\TMP_SCAN\");
+            if (!System.IO.Directory.Exists(Context.DOSSIER_SCAN_TEMPORAIRE))
+                System.IO.Directory.CreateDirectory(Context.DOSSIER_SCAN_TEMPORAIRE);
 
             string file = string.Empty;
 
             for (int i = 0; i < 1000; i++)
             {
-                if (!System.IO.File.Exists(@"C:\ZALMETIX5\TMP_SCAN\imgscanner" + i.ToString() + ".tiff"))
+                if (!System.IO.File.Exists(Context.DOSSIER_SCAN_TEMPORAIRE + "imgscanner" + i.ToString() + ".tiff"))
                 {
-                    file = @"C:\ZALMETIX5\TMP_SCAN\imgscanner" + i.ToString() + ".tiff";
+                    file = Context.DOSSIER_SCAN_TEMPORAIRE + "imgscanner" + i.ToString() + ".tiff";
                     break;
                 }
             }
