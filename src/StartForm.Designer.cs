@@ -28,7 +28,7 @@ namespace ParametrageZALMETIX5
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnLecteur = new System.Windows.Forms.Button();
+            this.btnReinitialiser = new System.Windows.Forms.Button();
             this.panUserControl = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lblTitre = new System.Windows.Forms.Label();
@@ -42,16 +42,16 @@ namespace ParametrageZALMETIX5
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // btnLecteur
+            // btnReinitialiser
             // 
-            this.btnLecteur.Location = new System.Drawing.Point(3, 574);
-            this.btnLecteur.Name = "btnLecteur";
-            this.btnLecteur.Size = new System.Drawing.Size(175, 37);
-            this.btnLecteur.TabIndex = 4;
-            this.btnLecteur.Text = "Réinitialiser";
-            this.btnLecteur.UseVisualStyleBackColor = true;
-            this.btnLecteur.Visible = false;
-            this.btnLecteur.Click += new System.EventHandler(this.btnLecteur_Click);
+            this.btnReinitialiser.Location = new System.Drawing.Point(3, 574);
+            this.btnReinitialiser.Name = "btnReinitialiser";
+            this.btnReinitialiser.Size = new System.Drawing.Size(175, 37);
+            this.btnReinitialiser.TabIndex = 4;
+            this.btnReinitialiser.Text = "Réinitialiser";
+            this.btnReinitialiser.UseVisualStyleBackColor = true;
+            this.btnReinitialiser.Visible = false;
+            this.btnReinitialiser.Click += new System.EventHandler(this.btnReinitialiser_Click);
             // 
             // panUserControl
             // 
@@ -189,7 +189,7 @@ namespace ParametrageZALMETIX5
             this.Controls.Add(this.btnAdministratif);
             this.Controls.Add(this.btnMateriel);
             this.Controls.Add(this.panUserControl);
-            this.Controls.Add(this.btnLecteur);
+            this.Controls.Add(this.btnReinitialiser);
             this.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.KeyPreview = true;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -210,7 +210,7 @@ namespace ParametrageZALMETIX5
 
         #endregion
 
-        private System.Windows.Forms.Button btnLecteur;
+        private System.Windows.Forms.Button btnReinitialiser;
         private System.Windows.Forms.Panel panUserControl;
         private MainButton btnMateriel;
         private MainButton btnAdministratif;

@@ -55,7 +55,7 @@ namespace ParametrageZALMETIX5
         /// Hidden reset button: closes the form through the normal closing checks, which save the
         /// parameters, then deletes the saved parameters and the downloaded installer.
         /// </summary>
-        private void btnLecteur_Click(object sender, EventArgs e)
+        private void btnReinitialiser_Click(object sender, EventArgs e)
         {            
             // Fermer le logiciel:
             this.Close();

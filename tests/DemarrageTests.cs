@@ -57,7 +57,7 @@ namespace ParametrageZALMETIX5.Tests
 
             StartForm form = new StartForm();
             form.Show();
-            Outils.Cliquer(Outils.Controle<Button>(form, "btnLecteur"));
+            Outils.Cliquer(Outils.Controle<Button>(form, "btnReinitialiser"));
 
             Assert.True(form.IsDisposed);
             Assert.False(File.Exists(Context.FICHIER_STOCKAGE_PARAMETRES));

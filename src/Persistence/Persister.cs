@@ -32,9 +32,9 @@ namespace ParametrageZALMETIX5.Persistence
                     Serializer.Serialize(sw, parametres, ns);
                     // false means overwrite; the file is written as UTF-8, matching the encoding
                     // Load reads with.
-                    using (StreamWriter sr = new StreamWriter(FileParametres, false, Encoding.UTF8))
+                    using (StreamWriter fileWriter = new StreamWriter(FileParametres, false, Encoding.UTF8))
                     {
-                        sr.Write(sw.ToString());
+                        fileWriter.Write(sw.ToString());
                     }
                 }
 
@@ -55,9 +55,9 @@ namespace ParametrageZALMETIX5.Persistence
                 using (StreamReader sr = new StreamReader(FileParametres, Encoding.UTF8))
                 {
                     XmlSerializer Serializer = new XmlSerializer(typeof(ParametresInstallation));
-                    using (StringReader sw = new StringReader(sr.ReadToEnd()))
+                    using (StringReader stringReader = new StringReader(sr.ReadToEnd()))
                     {
-                        resultat = (ParametresInstallation)Serializer.Deserialize(sw);
+                        resultat = (ParametresInstallation)Serializer.Deserialize(stringReader);
                     }
                 }
 

@@ -154,13 +154,13 @@ namespace ParametrageZALMETIX5.ViewModels
 			{
 				bool isTarifsOK = true;
 
-				StringBuilder educHTMLStringBuilder = new StringBuilder();
+				StringBuilder stringBuilderTarifsPodologue = new StringBuilder();
 				foreach (var tarifHS in panTarifsViewModel.TarifsData.TarifsHS)
 				{
 					if (tarifHS.Montant == 0)
 					{
 						isTarifsOK = false;
-						educHTMLStringBuilder.AppendLine(string.Format("Vous n'avez pas renseigné de tarif pour \"{0}\".", tarifHS.Libelle));
+						stringBuilderTarifsPodologue.AppendLine(string.Format("Vous n'avez pas renseigné de tarif pour \"{0}\".", tarifHS.Libelle));
 					}
 				}
 
@@ -169,7 +169,7 @@ namespace ParametrageZALMETIX5.ViewModels
 					if (semelle.Montant == 0)
 					{
 						isTarifsOK = false;
-						educHTMLStringBuilder.AppendLine(string.Format("Vous n'avez pas renseigné de tarif pour \"{0}\".", semelle.Libelle));
+						stringBuilderTarifsPodologue.AppendLine(string.Format("Vous n'avez pas renseigné de tarif pour \"{0}\".", semelle.Libelle));
 						continue;
 					}
 
@@ -179,21 +179,21 @@ namespace ParametrageZALMETIX5.ViewModels
 							if (semelle.Montant == 12.94)
 							{
 								isTarifsOK = false;
-								educHTMLStringBuilder.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
+								stringBuilderTarifsPodologue.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
 							}
 							break;
 						case "DV2":
 							if (semelle.Montant == 14.02)
 							{
 								isTarifsOK = false;
-								educHTMLStringBuilder.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
+								stringBuilderTarifsPodologue.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
 							}
 							break;
 						case "DV3":
 							if (semelle.Montant == 14.43)
 							{
 								isTarifsOK = false;
-								educHTMLStringBuilder.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
+								stringBuilderTarifsPodologue.AppendLine(string.Format("Vous avez laissé le tarif sécu({0}) pour \"{1}\".", semelle.Montant, semelle.Libelle));
 							}
 							break;
 					}
@@ -205,7 +205,7 @@ namespace ParametrageZALMETIX5.ViewModels
 				}
 				else
 				{
-					tooltipTarifs = new Tuple<bool, string>(isTarifsOK, educHTMLStringBuilder.ToString());
+					tooltipTarifs = new Tuple<bool, string>(isTarifsOK, stringBuilderTarifsPodologue.ToString());
 				}
 			}
 			else
