@@ -135,7 +135,6 @@ namespace ParametrageZALMETIX5
                     return;
                 }
 
-                this.DataManager.List[0].GetType();
                 if (this.DataManager.List is System.Array)
                 {
                     DropDownDataTable.Columns.Add("C");
@@ -177,8 +176,6 @@ namespace ParametrageZALMETIX5
             {
                 float sngContentWidth = 0;
 
-                sngContentWidth = 0;
-
                 for (var i = 0; i <= lstMyCol.Count - 1; i++)
                 {
                     if (lstMyCol[i].Visible == true)
@@ -194,9 +191,7 @@ namespace ParametrageZALMETIX5
                     sngContentWidth = sngContentWidth + SystemInformation.VerticalScrollBarWidth;
                 }
 
-                int intDDLWidth = 0;
-
-                intDDLWidth = Convert.ToInt32(sngContentWidth);
+                int intDDLWidth = Convert.ToInt32(sngContentWidth);
 
                 if (intDDLWidth <= 0)
                 {

@@ -93,7 +93,7 @@ namespace ParametrageZALMETIX5.ViewModels
                 if (this.oDevice == null)
                 {
                     return false;
-                    }
+                }
                 this.LireReglagesScanneur();
                 return true;
             }
@@ -157,7 +157,6 @@ namespace ParametrageZALMETIX5.ViewModels
         /// </summary>
         private static Image ResizeImage(string filetmp, Size size)
         {
-            Image retour;
             Image image = Image.FromFile(filetmp);
             int originalWidth = image.Width;
             int originalHeigt = image.Height;
@@ -192,8 +191,7 @@ namespace ParametrageZALMETIX5.ViewModels
             image.Dispose();
             image = null;
 
-            retour = (Image)croppedImage;
-            return retour;
+            return croppedImage;
         }
 
         /// <summary>
